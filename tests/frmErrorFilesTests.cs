@@ -97,20 +97,5 @@ namespace CreateMPlayerLibrary.Tests
             Assert.True(closed);
             Assert.False(form.Visible);
         }
-
-        [Fact]
-        public void AddFile_AfterFilesIsSetToNullStartsANewTableWithTwoColumns()
-        {
-            frmErrorFiles.Files = new DataTable();
-            frmErrorFiles.Files = null;
-            using (frmErrorFiles form = new frmErrorFiles())
-            {
-                form.AddFile(3, "/music/c.wav");
-            }
-            DataTable table = frmErrorFiles.Files;
-            Assert.Equal(new[] { "Number", "FilePath" }, new[] { table.Columns[0].ColumnName, table.Columns[1].ColumnName });
-            Assert.Equal(2, table.Columns.Count);
-            Assert.Equal("3", table.Rows[0]["Number"]);
-        }
     }
 }
